@@ -1,0 +1,17 @@
+namespace LocationApiLib;
+
+using System;
+using System.Runtime.InteropServices;
+
+
+/// <summary>
+/// pElems points to cElems signed 64-bit values.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+[ComConversionLoss()]
+public struct tagCAH
+{
+    public uint cElems;
+    [ComConversionLoss()]
+    public IntPtr pElems;
+}
