@@ -34,4 +34,12 @@ public class LatLongReportFactoryClass : ILatLongReportFactory, LatLongReportFac
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(4)]
     public virtual extern void RequestPermissions([In()] ref uint hWnd);
+
+    /// <summary>
+    /// The events of _ILatLongReportFactoryEvents_Event; the runtime joins them to the native
+    /// source interface through its event provider.
+    /// </summary>
+    public virtual extern event _ILatLongReportFactoryEvents_NewLatLongReportEventHandler NewLatLongReport;
+
+    public virtual extern event _ILatLongReportFactoryEvents_StatusChangedEventHandler StatusChanged;
 }
