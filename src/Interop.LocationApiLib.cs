@@ -268,14 +268,13 @@ namespace LocationApiLib {
                 }
                 // Every handler gets its own sink and its own Advise cookie. The cookie is kept on
                 // the sink so remove can Unadvise exactly that subscription.
-                object objTemp = new _ILatLongReportFactoryEvents_SinkHelper();
-                int dwCookie = 0;
+                _ILatLongReportFactoryEvents_SinkHelper sinkHelper = new _ILatLongReportFactoryEvents_SinkHelper();
                 // Advise runs before the cookie, the delegate or the list entry is set. If it
                 // throws, the list is left unchanged.
-                this.m_ConnectionPoint.Advise(objTemp, out dwCookie);
-                ((_ILatLongReportFactoryEvents_SinkHelper)(objTemp)).m_dwCookie = dwCookie;
-                ((_ILatLongReportFactoryEvents_SinkHelper)(objTemp)).m_NewLatLongReportDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objTemp);
+                this.m_ConnectionPoint.Advise(sinkHelper, out int dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_NewLatLongReportDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -322,12 +321,11 @@ namespace LocationApiLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                object objTemp = new _ILatLongReportFactoryEvents_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(objTemp, out dwCookie);
-                ((_ILatLongReportFactoryEvents_SinkHelper)(objTemp)).m_dwCookie = dwCookie;
-                ((_ILatLongReportFactoryEvents_SinkHelper)(objTemp)).m_StatusChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objTemp);
+                _ILatLongReportFactoryEvents_SinkHelper sinkHelper = new _ILatLongReportFactoryEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(sinkHelper, out int dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_StatusChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -437,12 +435,11 @@ namespace LocationApiLib {
                 }
                 // One sink per handler. Its Advise cookie is kept on the sink so remove can
                 // Unadvise that subscription alone.
-                object objTemp = new _ICivicAddressReportFactoryEvents_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(objTemp, out dwCookie);
-                ((_ICivicAddressReportFactoryEvents_SinkHelper)(objTemp)).m_dwCookie = dwCookie;
-                ((_ICivicAddressReportFactoryEvents_SinkHelper)(objTemp)).m_NewCivicAddressReportDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objTemp);
+                _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = new _ICivicAddressReportFactoryEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(sinkHelper, out int dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_NewCivicAddressReportDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -488,12 +485,11 @@ namespace LocationApiLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                object objTemp = new _ICivicAddressReportFactoryEvents_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(objTemp, out dwCookie);
-                ((_ICivicAddressReportFactoryEvents_SinkHelper)(objTemp)).m_dwCookie = dwCookie;
-                ((_ICivicAddressReportFactoryEvents_SinkHelper)(objTemp)).m_StatusChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objTemp);
+                _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = new _ICivicAddressReportFactoryEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(sinkHelper, out int dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_StatusChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
