@@ -246,14 +246,13 @@ namespace LocationApiLib {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // The source interface IID, given as the 16 bytes that Guid(byte[]) expects. It must
-            // name the source interface the container exposes, or FindConnectionPoint fails.
-            System.Guid tmpGuid = new System.Guid(new byte[] { 183, 108, 238, 22, 60, 171, 75, 66, 132, 159, 38, 155, 229, 81, 252, 188 });
+            // The source interface IID. It must name the source interface the container exposes,
+            // or FindConnectionPoint fails.
+            System.Guid sourceIid = typeof(_ILatLongReportFactoryEvents).GUID;
             // If this throws, m_ConnectionPoint stays null and the list is not created, so the
             // next add retries Init.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref sourceIid, out System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -417,12 +416,10 @@ namespace LocationApiLib {
         /// interface IID.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // The source interface IID as the 16 bytes Guid(byte[]) expects. It must name the
-            // source interface the container exposes.
-            System.Guid tmpGuid = new System.Guid(new byte[] { 255, 57, 96, 201, 236, 114, 23, 70, 137, 189, 132, 216, 139, 237, 199, 34 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            // The source interface IID. It must name the source interface the container exposes.
+            System.Guid sourceIid = typeof(_ICivicAddressReportFactoryEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref sourceIid, out System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
