@@ -216,7 +216,7 @@ namespace LocationApiLib {
         /// has no delegate here and ignores the call.
         /// </summary>
         public void NewLatLongReport(DispLatLongReport report) {
-            if ((this.m_NewLatLongReportDelegate != null)) {
+            if (this.m_NewLatLongReportDelegate != null) {
                 this.m_NewLatLongReportDelegate(report);
             }
         }
@@ -225,7 +225,7 @@ namespace LocationApiLib {
         /// Same rule as NewLatLongReport: only a sink made for StatusChanged forwards the status.
         /// </summary>
         public void StatusChanged(uint status) {
-            if ((this.m_StatusChangedDelegate != null)) {
+            if (this.m_StatusChangedDelegate != null) {
                 this.m_StatusChangedDelegate(status);
             }
         }
@@ -262,7 +262,7 @@ namespace LocationApiLib {
             lock (this) {
                 // The connection point is opened lazily on the first subscription to either event.
                 // It is reopened here after the last removal closed it.
-                if ((this.m_ConnectionPoint == null)) {
+                if (this.m_ConnectionPoint == null) {
                     this.Init();
                 }
                 // Every handler gets its own sink and its own Advise cookie. The cookie is kept on
@@ -281,29 +281,25 @@ namespace LocationApiLib {
             lock (this) {
                 // Null means nothing was ever added, or the last sink was already removed. In that
                 // case, and when the handler was never added, removing does nothing.
-                if ((this.m_aEventSinkHelpers == null)) {
+                if (this.m_aEventSinkHelpers == null) {
                     return;
                 }
                 // The count is read once and the loop breaks right after RemoveAt, so the shifted
                 // list is never indexed with a stale count. Each call removes only the first
                 // matching sink, so a handler added twice needs two removals.
                 int cnt = this.m_aEventSinkHelpers.Count;
-                int index = 0;
-                for (
-                ; (index < cnt); 
-                  index = (index + 1)) {
-                    _ILatLongReportFactoryEvents_SinkHelper sinkHelper = ((_ILatLongReportFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                for (int index = 0; index < cnt; index++) {
+                    _ILatLongReportFactoryEvents_SinkHelper sinkHelper = (_ILatLongReportFactoryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Sinks made for StatusChanged have this delegate null, so they never match
                     // here. Delegate equality compares target and method, so a new delegate built
                     // from the same method also matches.
-                    if (((sinkHelper.m_NewLatLongReportDelegate != null) 
-                                && sinkHelper.m_NewLatLongReportDelegate.Equals(handler))) {
+                    if (sinkHelper.m_NewLatLongReportDelegate != null && sinkHelper.m_NewLatLongReportDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // The connection point stays open while other sinks of either event
                         // remain. When this was the last sink, it is released and both fields go
                         // back to null, so the next add starts over through Init.
-                        if ((cnt > 1)) {
+                        if (cnt > 1) {
                             break;
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -317,7 +313,7 @@ namespace LocationApiLib {
         
         public void add_StatusChanged(_ILatLongReportFactoryEvents_StatusChangedEventHandler handler) {
             lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
+                if (this.m_ConnectionPoint == null) {
                     this.Init();
                 }
                 _ILatLongReportFactoryEvents_SinkHelper sinkHelper = new _ILatLongReportFactoryEvents_SinkHelper();
@@ -330,20 +326,16 @@ namespace LocationApiLib {
         
         public void remove_StatusChanged(_ILatLongReportFactoryEvents_StatusChangedEventHandler handler) {
             lock (this) {
-                if ((this.m_aEventSinkHelpers == null)) {
+                if (this.m_aEventSinkHelpers == null) {
                     return;
                 }
                 int cnt = this.m_aEventSinkHelpers.Count;
-                int index = 0;
-                for (
-                ; (index < cnt); 
-                  index = (index + 1)) {
-                    _ILatLongReportFactoryEvents_SinkHelper sinkHelper = ((_ILatLongReportFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                    if (((sinkHelper.m_StatusChangedDelegate != null) 
-                                && sinkHelper.m_StatusChangedDelegate.Equals(handler))) {
+                for (int index = 0; index < cnt; index++) {
+                    _ILatLongReportFactoryEvents_SinkHelper sinkHelper = (_ILatLongReportFactoryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                    if (sinkHelper.m_StatusChangedDelegate != null && sinkHelper.m_StatusChangedDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if ((cnt > 1)) {
+                        if (cnt > 1) {
                             break;
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -361,7 +353,7 @@ namespace LocationApiLib {
         /// connection is made until the first add.
         /// </summary>
         public _ILatLongReportFactoryEvents_EventProvider(object container) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         
         public void Dispose() {
@@ -392,13 +384,13 @@ namespace LocationApiLib {
         }
         
         public void NewCivicAddressReport(DispCivicAddressReport report) {
-            if ((this.m_NewCivicAddressReportDelegate != null)) {
+            if (this.m_NewCivicAddressReportDelegate != null) {
                 this.m_NewCivicAddressReportDelegate(report);
             }
         }
         
         public void StatusChanged(uint status) {
-            if ((this.m_StatusChangedDelegate != null)) {
+            if (this.m_StatusChangedDelegate != null) {
                 this.m_StatusChangedDelegate(status);
             }
         }
@@ -427,7 +419,7 @@ namespace LocationApiLib {
             lock (this) {
                 // The connection point is opened on the first subscription to either event and
                 // reopened after the last removal closed it.
-                if ((this.m_ConnectionPoint == null)) {
+                if (this.m_ConnectionPoint == null) {
                     this.Init();
                 }
                 // One sink per handler. Its Advise cookie is kept on the sink so remove can
@@ -444,26 +436,22 @@ namespace LocationApiLib {
             lock (this) {
                 // Null means nothing was added or the last sink is already gone. Then, as for an
                 // unknown handler, removing does nothing.
-                if ((this.m_aEventSinkHelpers == null)) {
+                if (this.m_aEventSinkHelpers == null) {
                     return;
                 }
                 // The count is read once and the loop breaks right after RemoveAt. Only the first
                 // matching sink is removed per call.
                 int cnt = this.m_aEventSinkHelpers.Count;
-                int index = 0;
-                for (
-                ; (index < cnt); 
-                  index = (index + 1)) {
-                    _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = ((_ICivicAddressReportFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                for (int index = 0; index < cnt; index++) {
+                    _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = (_ICivicAddressReportFactoryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Sinks made for StatusChanged have this delegate null and never match.
-                    if (((sinkHelper.m_NewCivicAddressReportDelegate != null) 
-                                && sinkHelper.m_NewCivicAddressReportDelegate.Equals(handler))) {
+                    if (sinkHelper.m_NewCivicAddressReportDelegate != null && sinkHelper.m_NewCivicAddressReportDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // While other sinks of either event remain, the connection point stays
                         // open. The last removal releases it and resets both fields for a fresh
                         // Init.
-                        if ((cnt > 1)) {
+                        if (cnt > 1) {
                             break;
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -479,7 +467,7 @@ namespace LocationApiLib {
             // Locking the provider serializes subscription changes that share the list and the
             // connection point.
             lock (this) {
-                if ((this.m_ConnectionPoint == null)) {
+                if (this.m_ConnectionPoint == null) {
                     this.Init();
                 }
                 _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = new _ICivicAddressReportFactoryEvents_SinkHelper();
@@ -492,22 +480,18 @@ namespace LocationApiLib {
         
         public void remove_StatusChanged(_ICivicAddressReportFactoryEvents_StatusChangedEventHandler handler) {
             lock (this) {
-                if ((this.m_aEventSinkHelpers == null)) {
+                if (this.m_aEventSinkHelpers == null) {
                     return;
                 }
                 int cnt = this.m_aEventSinkHelpers.Count;
-                int index = 0;
-                for (
-                ; (index < cnt); 
-                  index = (index + 1)) {
-                    _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = ((_ICivicAddressReportFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                for (int index = 0; index < cnt; index++) {
+                    _ICivicAddressReportFactoryEvents_SinkHelper sinkHelper = (_ICivicAddressReportFactoryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                     // Sinks made for NewCivicAddressReport have this delegate null and never
                     // match.
-                    if (((sinkHelper.m_StatusChangedDelegate != null) 
-                                && sinkHelper.m_StatusChangedDelegate.Equals(handler))) {
+                    if (sinkHelper.m_StatusChangedDelegate != null && sinkHelper.m_StatusChangedDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if ((cnt > 1)) {
+                        if (cnt > 1) {
                             break;
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -520,7 +504,7 @@ namespace LocationApiLib {
         }
         
         public _ICivicAddressReportFactoryEvents_EventProvider(object container) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         
         public void Dispose() {
