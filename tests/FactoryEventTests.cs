@@ -7,8 +7,8 @@ using Xunit;
 
 
 /// <summary>
-/// Jobs 7 and 8: a report fed to the location object while the factory listens reaches the
-/// handler through the _Event interface, its provider and sink helper; so does each status.
+/// A report fed to the location object while the factory listens reaches the handler through the
+/// _Event interface, its provider and sink helper; so does each status.
 /// </summary>
 public class FactoryEventTests
 {
